@@ -194,4 +194,66 @@ namespace VIDEOEDITLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         void AboutBox();
     }
+
+    /// <summary>
+    /// Coclass interface of the control: new VideoEdit() creates a VideoEditClass. It shares the
+    /// Guid of _DVideoEdit, so the calls go to the same members.
+    /// </summary>
+    [ComImport, CoClass(typeof(VideoEditClass)), Guid("68F9B425-6EA2-4365-A956-83B5A396EBBF")]
+    public interface VideoEdit : _DVideoEdit, _DVideoEditEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Event interface of the control's source interface. The control declares no event, so
+    /// there is nothing to subscribe to.
+    /// </summary>
+    [ComVisible(false), TypeLibType((short) 0x10)]
+    public interface _DVideoEditEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// Font weights taken by SubTitleSetFont, marshaled by value. They are the Windows font weights.
+    /// </summary>
+    public enum MYFONTWEIGHT
+    {
+        FW_DONTCARE = 0,
+        FW_THIN = 100,
+        FW_EXTRALIGHT = 200,
+        FW_LIGHT = 300,
+        FW_NORMAL = 400,
+        FW_MEDIUM = 500,
+        FW_SEMIBOLD = 600,
+        FW_BOLD = 700,
+        FW_EXTRABOLD = 800,
+        FW_HEAVY = 900
+    }
+
+    /// <summary>
+    /// Dispatch-only interface of WMVProfilesClass. Its members keep the class's DispIds and
+    /// signatures, with PreserveSig, so that both bind to the same members of the COM object.
+    /// </summary>
+    [ComImport, TypeLibType((short) 0x1000), Guid("3F9407B6-03D3-42A8-938F-24030882263E"), InterfaceType((short) 2)]
+    public interface IWMVProfiles
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
+        short FindWMVProfile([In, MarshalAs(UnmanagedType.BStr)] string strProfile);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FindWMVProfileDesc(short index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FindWMVProfileName(short index);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)]
+        bool IsAudioOnly(short iIndex);
+    }
+
+    /// <summary>
+    /// Coclass interface of the profile list: new WMVProfiles() creates a WMVProfilesClass.
+    /// </summary>
+    [ComImport, CoClass(typeof(WMVProfilesClass)), Guid("3F9407B6-03D3-42A8-938F-24030882263E")]
+    public interface WMVProfiles : IWMVProfiles
+    {
+    }
 }

@@ -1,0 +1,717 @@
+namespace VideoEditStub
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using System.Threading;
+    using VIDEOEDITLib;
+    using static System.FormattableString;
+
+
+    /// <summary>
+    /// Plain stand-in for the native video-editing control, which no machine here has. It keeps
+    /// the timeline, effects, overlays and subtitles that it is given, and renders, encodes and
+    /// decodes nothing: a Save writes, as text, what it would render. It accepts no serial, so
+    /// it stays in trial mode and every saved file says so.
+    /// </summary>
+    public class VideoEditStub : _DVideoEdit
+    {
+        private const string TrialLine = "trial: unregistered control, the output is marked as a trial";
+
+        private static int lastBitmapHandle;
+
+        private State s = new State();
+
+        public void AboutBox()
+        {
+            Console.WriteLine("VideoEdit stand-in (stubs/): keeps the timeline, renders, encodes and decodes nothing");
+        }
+
+        public void InitControl()
+        {
+            s = new State();
+        }
+
+        public void InitSingleServerLicense(string strSerialNo)
+        {
+            // The stand-in accepts no serial: the control stays in trial mode.
+        }
+
+        public void ResizeControl(short iWidth, short iHeight)
+        {
+            s.Width = iWidth;
+            s.Height = iHeight;
+        }
+
+        // Probe a media file
+
+        public bool IsFileExisting(string strFile)
+        {
+            return File.Exists(strFile);
+        }
+
+        public bool InfoLoadMedia(string strFileName)
+        {
+            return MediaInfo.Read(strFileName) != null;
+        }
+
+        public double GetFileDuration(string strFileName)
+        {
+            MediaInfo info = MediaInfo.Read(strFileName);
+            return info == null ? 0 : info.Duration;
+        }
+
+        public short GetFileWidth(string strFileName)
+        {
+            MediaInfo info = MediaInfo.Read(strFileName);
+            return (short) (info == null ? 0 : info.Width);
+        }
+
+        public short GetFileHeight(string strFileName)
+        {
+            MediaInfo info = MediaInfo.Read(strFileName);
+            return (short) (info == null ? 0 : info.Height);
+        }
+
+        public double GetFileFrameRate(string strFileName)
+        {
+            MediaInfo info = MediaInfo.Read(strFileName);
+            return info == null ? 0 : info.FrameRate;
+        }
+
+        public bool GetAudioStream(string strFileName)
+        {
+            MediaInfo info = MediaInfo.Read(strFileName);
+            return info != null && info.HasAudio;
+        }
+
+        // Build a timeline, and compose tracks; the main tracks are track 0
+
+        public bool AddVideo(string strFile, double iVideoStart, double iVideoStop, short iStretchMode)
+        {
+            return Append(s.Video, 0, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode}"));
+        }
+
+        public bool AddVideoWithTran(string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iInsertTranID, double iTranDuration)
+        {
+            return Append(s.Video, 0, strFile, iVideoStart, iVideoStop, iTranDuration, Invariant($"stretch={iStretchMode} transition={iInsertTranID} duration={iTranDuration}"));
+        }
+
+        public bool AddAudio(string strFile, double iAudioStart, double iAudioStop)
+        {
+            return Append(s.Audio, 0, strFile, iAudioStart, iAudioStop, 0, "");
+        }
+
+        public bool AddAudioWithTran(string strFile, double iAudioStart, double iAudioStop, double iTranDuration)
+        {
+            return Append(s.Audio, 0, strFile, iAudioStart, iAudioStop, iTranDuration, Invariant($"transition duration={iTranDuration}"));
+        }
+
+        public bool AddColorSource(uint clrColor, double iStart, double iStop)
+        {
+            return iStop > iStart && Append(s.Video, 0, null, iStart, iStop, 0, Invariant($"color=0x{clrColor:X6}"));
+        }
+
+        public bool MultiTrackAddFirstVideo(short iTrackIndex, string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iAlphaValue)
+        {
+            return StartTrack(s.Video, iTrackIndex, strFile, iVideoStart, iVideoStop) && MultiTrackAddNextVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
+        }
+
+        public bool MultiTrackAddNextVideo(short iTrackIndex, string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iAlphaValue)
+        {
+            return s.Video.ContainsKey(iTrackIndex) && Append(s.Video, iTrackIndex, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode} alpha={iAlphaValue}"));
+        }
+
+        public bool MultiTrackAddFirstAudio(short iAudioTrack, string strFile, double iAudioStart, double iAudioStop)
+        {
+            return StartTrack(s.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop) && MultiTrackAddNextAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
+        }
+
+        public bool MultiTrackAddNextAudio(short iAudioTrack, string strFile, double iAudioStart, double iAudioStop)
+        {
+            return s.Audio.ContainsKey(iAudioTrack) && Append(s.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop, 0, "");
+        }
+
+        public double GetTotalDuration()
+        {
+            return s.Video.Values.Concat(s.Audio.Values).Select(track => track.End).DefaultIfEmpty(0).Max();
+        }
+
+        // Effects
+
+        public bool AddVideoMixingEffect(short iVideoTrack, double iStartTime, double iStopTime)
+        {
+            return AddEffect(s.Video, iVideoTrack, Invariant($"mixing start={iStartTime} stop={iStopTime}"));
+        }
+
+        public bool AddPicInPicEffect(short iVideoTrack, double iStartTime, double iStopTime, int iOffsetX, int iOffsetY, int iWidth, int iHeight)
+        {
+            return AddEffect(s.Video, iVideoTrack, Invariant($"picture-in-picture start={iStartTime} stop={iStopTime} x={iOffsetX} y={iOffsetY} width={iWidth} height={iHeight}"));
+        }
+
+        public bool AddKeyTransparentEffect(short iVideoTrack, double iStartTime, double iStopTime, uint clrTranColor)
+        {
+            return AddEffect(s.Video, iVideoTrack, Invariant($"key-transparent start={iStartTime} stop={iStopTime} color=0x{clrTranColor:X6}"));
+        }
+
+        public bool AddEffect(short iVideoTrack, int iEffectID, double iStart, double iStop, string strParam1, string strParam2, string strParam3, string strParam4)
+        {
+            return AddEffect(s.Video, iVideoTrack, Invariant($"effect={iEffectID} start={iStart} stop={iStop} params=\"{strParam1}\",\"{strParam2}\",\"{strParam3}\",\"{strParam4}\""));
+        }
+
+        public bool AddPanZoomEffect(short iVideoTrack, string strImageFile, double iStart, double iStop, double iSrcX1, double iSrcX2, double iSrcY1, double iSrcY2, double iDstX1, double iDstX2, double iDstY1, double iDstY2, bool bPortraitAspectRatio)
+        {
+            return File.Exists(strImageFile) && AddEffect(s.Video, iVideoTrack, Invariant($"pan-zoom image={strImageFile} start={iStart} stop={iStop} source={iSrcX1},{iSrcX2},{iSrcY1},{iSrcY2} destination={iDstX1},{iDstX2},{iDstY1},{iDstY2} portrait={bPortraitAspectRatio}"));
+        }
+
+        public bool AdjustAudioVolume(short iAudioTrack, double iStartTime, double iStopTime, double iVolumeStart, double iVolumeStop)
+        {
+            return AddEffect(s.Audio, iAudioTrack, Invariant($"volume start={iStartTime} stop={iStopTime} from={iVolumeStart} to={iVolumeStop}"));
+        }
+
+        public void AudioPitchChangeKey(short iKey)
+        {
+            s.PitchKey = iKey;
+        }
+
+        // Overlay text and images
+
+        public void OverlaySetState(short iType)
+        {
+            s.OverlayState = iType;
+        }
+
+        public void OverlaySetFont(string strFontName, short iFontSize, short iStyle)
+        {
+            s.OverlayFont = Invariant($"{strFontName},{iFontSize},{iStyle}");
+        }
+
+        public void OverlaySetTextColor(short iRed, short iGreen, short iBlue, short iAlpha)
+        {
+            s.OverlayColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+        }
+
+        public void OverlaySetTextShadow(bool bValue)
+        {
+            s.OverlayShadow = bValue;
+        }
+
+        public void OverlaySetSpeed(short iPixelPerFrame)
+        {
+            s.OverlaySpeed = iPixelPerFrame;
+        }
+
+        public void OverlaySetTextScrollDir(short iType)
+        {
+            s.OverlayScroll = iType;
+        }
+
+        public void OverlaySetTextBgColor(short iRed, short iGreen, short iBlue, short iAlpha)
+        {
+            s.OverlayBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+        }
+
+        public bool OverlayAddText(string strText, int iXPos, int iYPos, double iStartTime, double iEndTime, bool bFade)
+        {
+            s.Overlays.Add(Invariant($"overlay text=\"{strText}\" x={iXPos} y={iYPos} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
+            return true;
+        }
+
+        public bool OverlayAddImage(string strImage, int iXPos, int iYPos, short iTranR, short iTranG, short iTranB, double iStartTime, double iEndTime, bool bFade)
+        {
+            if (!File.Exists(strImage))
+                return false;
+            s.Overlays.Add(Invariant($"overlay image={strImage} x={iXPos} y={iYPos} transparent={iTranR},{iTranG},{iTranB} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
+            return true;
+        }
+
+        public void OverlayDelAll()
+        {
+            s.Overlays.Clear();
+        }
+
+        // Subtitles
+
+        public void SubTitleSetFont(string strFontName, short iFontSize, MYFONTWEIGHT iFontWeight, bool bItalic, bool bUnderline, int iCharSet)
+        {
+            s.SubTitleFont = Invariant($"{strFontName},{iFontSize},{iFontWeight} italic={bItalic} underline={bUnderline} charset={iCharSet}");
+        }
+
+        public void SubTitleSetTextColor(short iRed, short iGreen, short iBlue, short iAlpha)
+        {
+            s.SubTitleColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+        }
+
+        public void SubTitleSetTopPos(short iTopPos)
+        {
+            s.SubTitleTop = iTopPos;
+        }
+
+        public void SubTitleSetBgColor(short iRed, short iGreen, short iBlue, short iAlpha)
+        {
+            s.SubTitleBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+        }
+
+        public void SubTitleSetBg(bool bEnable)
+        {
+            s.SubTitleBg = bEnable;
+        }
+
+        public void SubTitleSetShadow(bool bEnable)
+        {
+            s.SubTitleShadow = bEnable;
+        }
+
+        public void SubTitleSetShadowColor(short iRed, short iGreen, short iBlue, short iAlpha)
+        {
+            s.SubTitleShadowColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+        }
+
+        public bool SubTitleLoadFile(string strSubTitleFile)
+        {
+            List<SubTitle> entries = SubTitle.Load(strSubTitleFile);
+            if (entries == null || entries.Count == 0)
+                return false;
+            s.SubTitles = entries;
+            return true;
+        }
+
+        // Make an SRT file
+
+        public void SRTMakerAddSubTitle(double iStartTime, double iStopTime, string strText)
+        {
+            s.SrtMaker.Add(new SubTitle { Start = iStartTime, Stop = iStopTime, Text = strText });
+        }
+
+        public void SRTMakerSave(string strSRTFile)
+        {
+            try
+            {
+                File.WriteAllText(strSRTFile, SubTitle.Format(s.SrtMaker));
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public void SRTMakerClear()
+        {
+            s.SrtMaker.Clear();
+        }
+
+        // Preview and play
+
+        public bool NoUIVideoWndCaption(string strCaption)
+        {
+            s.Caption = strCaption;
+            return true;
+        }
+
+        public bool NoUISetVideoWndPos(int iLeft, int iTop, int iWidth, int iHeight)
+        {
+            s.Left = iLeft;
+            s.Top = iTop;
+            s.Width = iWidth;
+            s.Height = iHeight;
+            return true;
+        }
+
+        public bool NoUISetVideoWndStyle(short iStyle)
+        {
+            s.Style = iStyle;
+            return true;
+        }
+
+        public void NoUIPreviewWhenConvert(bool bShowVideoWnd)
+        {
+            s.PreviewWhenConvert = bShowVideoWnd;
+        }
+
+        public bool Preview()
+        {
+            if (IsEmpty())
+                return false;
+            BuildGraph();
+            Console.WriteLine(PreviewLine());
+            return true;
+        }
+
+        public void Play()
+        {
+            s.Clock.Start();
+        }
+
+        public void Pause()
+        {
+            s.Position = GetPos();
+            s.Clock.Reset();
+        }
+
+        public void Stop()
+        {
+            s.Position = 0;
+            s.Clock.Reset();
+        }
+
+        public void SetPos(double fPos)
+        {
+            s.Position = Math.Max(0, Math.Min(fPos, GetTotalDuration()));
+            if (s.Clock.IsRunning)
+                s.Clock.Restart();
+        }
+
+        public double GetPos()
+        {
+            return Math.Min(s.Position + s.Clock.Elapsed.TotalSeconds, GetTotalDuration());
+        }
+
+        // Export
+
+        public bool Save(string strFileName)
+        {
+            return Export(strFileName, "format=" + Path.GetExtension(strFileName ?? "").TrimStart('.').ToUpperInvariant());
+        }
+
+        public bool Save2WMA(string strFileName)
+        {
+            return Export(strFileName, "format=WMA");
+        }
+
+        public bool Save2Wave(string strOutputFile, short iChannels, int iSamplesPerSec, short iBitsPerSample)
+        {
+            return Export(strOutputFile, Invariant($"format=WAVE channels={iChannels} samplespersec={iSamplesPerSec} bitspersample={iBitsPerSample}"));
+        }
+
+        public bool Save2MP3(string strOutputFile, int iMP3SampleRate, short iMP3BitRate)
+        {
+            return Export(strOutputFile, Invariant($"format=MP3 samplerate={iMP3SampleRate} bitrate={iMP3BitRate}"));
+        }
+
+        public bool Save2M4a(string strOutputFile, int iBitrate, int iBandWidth, short iQuality)
+        {
+            return Export(strOutputFile, Invariant($"format=M4A bitrate={iBitrate} bandwidth={iBandWidth} quality={iQuality}"));
+        }
+
+        public void Cancel()
+        {
+            // A Save of the stand-in ends at once: there is nothing to stop.
+        }
+
+        // Capture frames
+
+        public bool GetFrame(string strInputFile, double iSecond, string strImageFile, short iOutputFileType)
+        {
+            return GetFrameBySize(strInputFile, iSecond, strImageFile, 0, 0, iOutputFileType);
+        }
+
+        public bool GetFrameBySize(string strInputFile, double iSecond, string strImageFile, int iWidth, int iHeight, short iOutputFileType)
+        {
+            return FrameSize(strInputFile, iSecond, ref iWidth, ref iHeight) && WriteBlankBitmap(strImageFile, iWidth, iHeight);
+        }
+
+        public int GetFrame2HBitmap(string strInputFile, double iSecond)
+        {
+            return GetFrameBySize2HBitmap(strInputFile, iSecond, 0, 0);
+        }
+
+        public int GetFrameBySize2HBitmap(string strInputFile, double iSecond, int iWidth, int iHeight)
+        {
+            return FrameSize(strInputFile, iSecond, ref iWidth, ref iHeight) ? Interlocked.Increment(ref lastBitmapHandle) : 0;
+        }
+
+        public stdole.StdPicture GetFrame2Picture(string strInputFile, double iSecond)
+        {
+            return GetFrameBySize2Picture(strInputFile, iSecond, 0, 0);
+        }
+
+        public stdole.StdPicture GetFrameBySize2Picture(string strInputFile, double iSecond, int iWidth, int iHeight)
+        {
+            if (!FrameSize(strInputFile, iSecond, ref iWidth, ref iHeight))
+                return null;
+            return new StubPicture(Interlocked.Increment(ref lastBitmapHandle), iWidth, iHeight);
+        }
+
+        public void ReleasePictureBox(stdole.StdPicture pic)
+        {
+            var picture = pic as StubPicture;
+            if (picture != null)
+                picture.Handle = 0;
+        }
+
+        // RealMedia profiles
+
+        public bool RMLoadProfiles(string strPathofRMdll)
+        {
+            try
+            {
+                s.RMProfiles = Directory.GetFiles(strPathofRMdll, "*.rpr").Select(Path.GetFileNameWithoutExtension).OrderBy(name => name, StringComparer.Ordinal).ToList();
+            }
+            catch (Exception)
+            {
+                s.RMProfiles = new List<string>();
+            }
+            return s.RMProfiles.Count > 0;
+        }
+
+        public short RMProfilesCount()
+        {
+            return (short) s.RMProfiles.Count;
+        }
+
+        public string RMProfileName(short iProfileIndex)
+        {
+            return Item(s.RMProfiles, iProfileIndex);
+        }
+
+        // Decoders and the graph
+
+        public void DecoderAdd2BlackList(string strDecoderName)
+        {
+            s.BlackList.Add(strDecoderName);
+        }
+
+        public void DecoderAdd2WhiteList(string strDecoderName)
+        {
+            s.WhiteList.Add(strDecoderName);
+        }
+
+        public void DecoderClearBlackList()
+        {
+            s.BlackList.Clear();
+        }
+
+        public void DecoderClearWhiteList()
+        {
+            s.WhiteList.Clear();
+        }
+
+        public short GetThirdPartyDecoderCount()
+        {
+            return (short) ThirdPartyDecoders().Count;
+        }
+
+        public string GetThirdPartyDecoderName(short iIndex)
+        {
+            return Item(ThirdPartyDecoders(), iIndex);
+        }
+
+        public short GetCurGraphFiltersCount()
+        {
+            return (short) s.Graph.Count;
+        }
+
+        public string GetCurGraphFilterName(short iIndex)
+        {
+            return Item(s.Graph, iIndex);
+        }
+
+        // Helpers
+
+        private static bool Usable(string file, double start, double stop)
+        {
+            return File.Exists(file) && stop > start;
+        }
+
+        private static bool StartTrack(SortedDictionary<short, Track> tracks, short index, string file, double start, double stop)
+        {
+            if (!Usable(file, start, stop))
+                return false;
+            tracks[index] = new Track();
+            return true;
+        }
+
+        /// <summary>
+        /// Puts a clip at the end of the track, less the overlap of its transition with the clip
+        /// before. A color source has no file.
+        /// </summary>
+        private static bool Append(SortedDictionary<short, Track> tracks, short index, string file, double start, double stop, double overlap, string detail)
+        {
+            if (file != null && !Usable(file, start, stop))
+                return false;
+            Track track;
+            if (!tracks.TryGetValue(index, out track))
+                tracks[index] = track = new Track();
+            double at = track.Clips.Count == 0 ? 0 : Math.Max(0, track.End - overlap);
+            track.Clips.Add(new Clip { File = file, Start = start, Stop = stop, At = at, Detail = detail });
+            return true;
+        }
+
+        private static bool AddEffect(SortedDictionary<short, Track> tracks, short index, string effect)
+        {
+            Track track;
+            if (!tracks.TryGetValue(index, out track) || track.Clips.Count == 0)
+                return false;
+            track.Effects.Add(effect);
+            return true;
+        }
+
+        private static string Rgba(short red, short green, short blue, short alpha)
+        {
+            return Invariant($"{red},{green},{blue},{alpha}");
+        }
+
+        private static string Item(IList<string> list, short index)
+        {
+            return index >= 0 && index < list.Count ? list[index] : "";
+        }
+
+        private string OverlayStyle()
+        {
+            return Invariant($"state={s.OverlayState} font={s.OverlayFont} color={s.OverlayColor} shadow={s.OverlayShadow} speed={s.OverlaySpeed} scroll={s.OverlayScroll} background={s.OverlayBgColor}");
+        }
+
+        private List<string> ThirdPartyDecoders()
+        {
+            return s.WhiteList.Where(name => !s.BlackList.Contains(name)).Distinct().ToList();
+        }
+
+        private bool IsEmpty()
+        {
+            return s.Video.Values.Concat(s.Audio.Values).All(track => track.Clips.Count == 0);
+        }
+
+        private void BuildGraph()
+        {
+            s.Graph = s.Video.Values.Concat(s.Audio.Values).SelectMany(track => track.Clips).Where(clip => clip.File != null).Select(clip => clip.File).Distinct().ToList();
+        }
+
+        private string PreviewLine()
+        {
+            return Invariant($"preview caption=\"{s.Caption}\" left={s.Left} top={s.Top} width={s.Width} height={s.Height} style={s.Style} duration={GetTotalDuration()}");
+        }
+
+        private bool Export(string file, string format)
+        {
+            try
+            {
+                if (IsEmpty() || !Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))))
+                    return false;
+                BuildGraph();
+                if (s.PreviewWhenConvert)
+                    Console.WriteLine(PreviewLine());
+
+                var text = new StringBuilder().AppendLine(format).AppendLine(TrialLine);
+                foreach (var kind in new[] { "video", "audio" })
+                {
+                    foreach (var track in (kind == "video" ? s.Video : s.Audio))
+                    {
+                        foreach (Clip clip in track.Value.Clips)
+                            text.AppendLine(Invariant($"{kind} track={track.Key} at={clip.At} source={clip.File ?? "color"} start={clip.Start} stop={clip.Stop} {clip.Detail}").TrimEnd());
+                        foreach (string effect in track.Value.Effects)
+                            text.AppendLine(Invariant($"{kind} effect track={track.Key} {effect}"));
+                    }
+                }
+                if (s.PitchKey != 0)
+                    text.AppendLine(Invariant($"audio pitch key={s.PitchKey}"));
+                foreach (string overlay in s.Overlays)
+                    text.AppendLine(overlay);
+                foreach (SubTitle entry in s.SubTitles)
+                    text.AppendLine(Invariant($"subtitle {SubTitle.Time(entry.Start)} --> {SubTitle.Time(entry.Stop)} text=\"{entry.Text.Replace("\n", "\\n")}\" font={s.SubTitleFont} color={s.SubTitleColor} top={s.SubTitleTop} background={s.SubTitleBg} backgroundcolor={s.SubTitleBgColor} shadow={s.SubTitleShadow} shadowcolor={s.SubTitleShadowColor}"));
+                File.WriteAllText(file, text.ToString());
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The size of the frame at the second: the video's own, unless a size is asked for;
+        /// false when the file is no video that the stand-in reads or the second is past its end.
+        /// </summary>
+        private static bool FrameSize(string file, double second, ref int width, ref int height)
+        {
+            MediaInfo info = MediaInfo.Read(file);
+            if (info == null || info.Width <= 0 || info.Height <= 0 || second < 0 || second > info.Duration)
+                return false;
+            if (width <= 0 || height <= 0)
+            {
+                width = info.Width;
+                height = info.Height;
+            }
+            return true;
+        }
+
+        /// <summary>Writes a black 24-bit BMP file of that size.</summary>
+        private static bool WriteBlankBitmap(string file, int width, int height)
+        {
+            int stride = (width * 3 + 3) & ~3;
+            try
+            {
+                using (var writer = new BinaryWriter(File.Create(file)))
+                {
+                    writer.Write(Encoding.ASCII.GetBytes("BM"));
+                    writer.Write(54 + stride * height);
+                    writer.Write(0);
+                    writer.Write(54);
+                    writer.Write(40);
+                    writer.Write(width);
+                    writer.Write(height);
+                    writer.Write((short) 1);
+                    writer.Write((short) 24);
+                    writer.Write(0);
+                    writer.Write(stride * height);
+                    writer.Write(new byte[16]);
+                    writer.Write(new byte[stride * height]);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private sealed class Clip
+        {
+            public string File;
+            public double Start, Stop, At;
+            public string Detail;
+
+            public double End { get { return At + Stop - Start; } }
+        }
+
+        private sealed class Track
+        {
+            public readonly List<Clip> Clips = new List<Clip>();
+            public readonly List<string> Effects = new List<string>();
+
+            public double End { get { return Clips.Select(clip => clip.End).DefaultIfEmpty(0).Max(); } }
+        }
+
+        /// <summary>Everything set since activation or the last InitControl.</summary>
+        private sealed class State
+        {
+            public readonly SortedDictionary<short, Track> Video = new SortedDictionary<short, Track>();
+            public readonly SortedDictionary<short, Track> Audio = new SortedDictionary<short, Track>();
+            public short PitchKey;
+
+            public short OverlayState, OverlaySpeed, OverlayScroll;
+            public string OverlayFont = "", OverlayColor = "", OverlayBgColor = "";
+            public bool OverlayShadow;
+            public readonly List<string> Overlays = new List<string>();
+
+            public string SubTitleFont = "", SubTitleColor = "", SubTitleBgColor = "", SubTitleShadowColor = "";
+            public short SubTitleTop;
+            public bool SubTitleBg, SubTitleShadow;
+            public List<SubTitle> SubTitles = new List<SubTitle>();
+            public readonly List<SubTitle> SrtMaker = new List<SubTitle>();
+
+            public string Caption = "";
+            public int Left, Top, Width, Height;
+            public short Style;
+            public bool PreviewWhenConvert;
+            public double Position;
+            public readonly Stopwatch Clock = new Stopwatch();
+
+            public List<string> RMProfiles = new List<string>();
+            public readonly List<string> WhiteList = new List<string>();
+            public readonly List<string> BlackList = new List<string>();
+            public List<string> Graph = new List<string>();
+        }
+    }
+}
