@@ -525,7 +525,7 @@ namespace VideoEditStub
 
         /// <summary>
         /// Puts a clip at the end of the track, less the overlap of its transition with the clip
-        /// before. A color source has no file.
+        /// before, if any. A color source has no file.
         /// </summary>
         private static bool Append(SortedDictionary<short, Track> tracks, short index, string file, double start, double stop, double overlap, string detail)
         {
@@ -534,7 +534,7 @@ namespace VideoEditStub
             Track track;
             if (!tracks.TryGetValue(index, out track))
                 tracks[index] = track = new Track();
-            double at = track.Clips.Count == 0 ? 0 : Math.Max(0, track.End - overlap);
+            double at = Math.Max(0, track.End - overlap);
             track.Clips.Add(new Clip { File = file, Start = start, Stop = stop, At = at, Detail = detail });
             return true;
         }
