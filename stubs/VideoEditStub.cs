@@ -594,16 +594,8 @@ namespace VideoEditStub
                     Console.WriteLine(PreviewLine());
 
                 var text = new StringBuilder().AppendLine(format).AppendLine(TrialLine);
-                foreach (var kind in new[] { "video", "audio" })
-                {
-                    foreach (var track in (kind == "video" ? s.Video : s.Audio))
-                    {
-                        foreach (Clip clip in track.Value.Clips)
-                            text.AppendLine(Invariant($"{kind} track={track.Key} at={clip.At} source={clip.File ?? "color"} start={clip.Start} stop={clip.Stop} {clip.Detail}").TrimEnd());
-                        foreach (string effect in track.Value.Effects)
-                            text.AppendLine(Invariant($"{kind} effect track={track.Key} {effect}"));
-                    }
-                }
+                AppendTracks(text, "video", s.Video);
+                AppendTracks(text, "audio", s.Audio);
                 if (s.PitchKey != 0)
                     text.AppendLine(Invariant($"audio pitch key={s.PitchKey}"));
                 foreach (string overlay in s.Overlays)
@@ -616,6 +608,17 @@ namespace VideoEditStub
             catch (Exception)
             {
                 return false;
+            }
+        }
+
+        private static void AppendTracks(StringBuilder text, string kind, SortedDictionary<short, Track> tracks)
+        {
+            foreach (var track in tracks)
+            {
+                foreach (Clip clip in track.Value.Clips)
+                    text.AppendLine(Invariant($"{kind} track={track.Key} at={clip.At} source={clip.File ?? "color"} start={clip.Start} stop={clip.Stop} {clip.Detail}").TrimEnd());
+                foreach (string effect in track.Value.Effects)
+                    text.AppendLine(Invariant($"{kind} effect track={track.Key} {effect}"));
             }
         }
 

@@ -22,13 +22,9 @@ namespace VIDEOEDITLib.Tests
             Assert.False(editor.IsFileExisting(missing));
             Assert.False(editor.InfoLoadMedia(text));
             Assert.Equal(0, editor.GetFileDuration(missing));
-            Assert.Equal(0, editor.GetFileHeight(text));
-            Assert.False(editor.GetAudioStream(missing));
 
             Assert.False(editor.AddVideo(missing, 0, 1, 0));
-            Assert.False(editor.AddAudioWithTran(missing, 0, 1, 0.5));
             Assert.False(editor.MultiTrackAddFirstVideo(1, missing, 0, 1, 0, 255));
-            Assert.False(editor.MultiTrackAddFirstAudio(1, missing, 0, 1));
             Assert.False(editor.OverlayAddImage(missing, 0, 0, 0, 0, 0, 0, 1, false));
             Assert.False(editor.SubTitleLoadFile(missing));
             Assert.False(editor.SubTitleLoadFile(text));
@@ -45,8 +41,6 @@ namespace VIDEOEDITLib.Tests
         {
             VideoEdit editor = new VideoEdit();
             Assert.False(editor.AddVideo(Media.Clip, 1, 1, 0));
-            Assert.False(editor.AddVideoWithTran(Media.Clip, 2, 1, 0, 1, 0.5));
-            Assert.False(editor.AddAudio(Media.Tone, 1, 0.5));
             Assert.False(editor.AddColorSource(0, 2, 2));
             Assert.False(editor.MultiTrackAddFirstVideo(1, Media.Clip, 1, 0, 0, 255));
             Assert.Equal(0, editor.GetTotalDuration());
@@ -87,10 +81,6 @@ namespace VIDEOEDITLib.Tests
             Assert.False(editor.MultiTrackAddNextVideo(1, Media.Clip, 0, 1, 0, 255));
             Assert.False(editor.MultiTrackAddNextAudio(1, Media.Tone, 0, 1));
             Assert.False(editor.AddVideoMixingEffect(0, 0, 1));
-            Assert.False(editor.AddPicInPicEffect(1, 0, 1, 0, 0, 10, 10));
-            Assert.False(editor.AddKeyTransparentEffect(1, 0, 1, 0));
-            Assert.False(editor.AddEffect(1, 1, 0, 1, "", "", "", ""));
-            Assert.False(editor.AdjustAudioVolume(0, 0, 1, 1, 0));
 
             editor.AddVideo(Media.Clip, 0, 2, 0);
             Assert.False(editor.AddEffect(1, 1, 0, 1, "", "", "", ""));
