@@ -137,7 +137,7 @@ namespace VideoEditStub
 
         public double GetTotalDuration()
         {
-            return s.Video.Values.Concat(s.Audio.Values).Select(track => track.End).DefaultIfEmpty(0).Max();
+            return s.Tracks.Select(track => track.End).DefaultIfEmpty(0).Max();
         }
 
         // Effects
@@ -570,12 +570,12 @@ namespace VideoEditStub
 
         private bool IsEmpty()
         {
-            return s.Video.Values.Concat(s.Audio.Values).All(track => track.Clips.Count == 0);
+            return s.Tracks.All(track => track.Clips.Count == 0);
         }
 
         private void BuildGraph()
         {
-            s.Graph = s.Video.Values.Concat(s.Audio.Values).SelectMany(track => track.Clips).Where(clip => clip.File != null).Select(clip => clip.File).Distinct().ToList();
+            s.Graph = s.Tracks.SelectMany(track => track.Clips).Where(clip => clip.File != null).Select(clip => clip.File).Distinct().ToList();
         }
 
         private string PreviewLine()
@@ -691,6 +691,9 @@ namespace VideoEditStub
         {
             public readonly SortedDictionary<short, Track> Video = new SortedDictionary<short, Track>();
             public readonly SortedDictionary<short, Track> Audio = new SortedDictionary<short, Track>();
+
+            public IEnumerable<Track> Tracks { get { return Video.Values.Concat(Audio.Values); } }
+
             public short PitchKey;
 
             public short OverlayState, OverlaySpeed, OverlayScroll;
