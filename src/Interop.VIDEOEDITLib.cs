@@ -8,9 +8,9 @@ namespace VIDEOEDITLib
     /// <summary>
     /// Dispatch-only interface: calls are bound by DispId at run time, so each DispId must match
     /// the control's type library. Renaming a method here is harmless, but changing a DispId routes
-    /// the call to a different member. The 0x1010 flags mark the type as hidden and dispatchable.
+    /// the call to a different member. The flags mark the type as hidden and dispatchable.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1010), Guid("68F9B425-6EA2-4365-A956-83B5A396EBBF"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("68F9B425-6EA2-4365-A956-83B5A396EBBF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVideoEdit
     {
         /// <summary>
@@ -208,7 +208,7 @@ namespace VIDEOEDITLib
     /// Event interface of the control's source interface. The control declares no event, so
     /// there is nothing to subscribe to.
     /// </summary>
-    [ComVisible(false), TypeLibType((short) 0x10)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DVideoEditEvents_Event
     {
     }
@@ -234,7 +234,7 @@ namespace VIDEOEDITLib
     /// Dispatch-only interface of WMVProfilesClass. Its members keep the class's DispIds and
     /// signatures, with PreserveSig, so that both bind to the same members of the COM object.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("3F9407B6-03D3-42A8-938F-24030882263E"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3F9407B6-03D3-42A8-938F-24030882263E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWMVProfiles
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]

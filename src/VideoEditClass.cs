@@ -7,7 +7,7 @@ namespace VIDEOEDITLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("57D9AF4C-23BA-47EC-A40B-2DA79641B285")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("VIDEOEDITLib._DVideoEditEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VideoEditClass : VIDEOEDITLib._DVideoEdit, VIDEOEDITLib.VideoEdit, VIDEOEDITLib._DVideoEditEvents_Event {
