@@ -54,7 +54,7 @@ namespace VIDEOEDITLib
         bool GetAudioStream([In, MarshalAs(UnmanagedType.BStr)] string strFileName);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x77)]
         int GetFrame2HBitmap([In, MarshalAs(UnmanagedType.BStr)] string strInputFile, double iSecond);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(120)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x78)]
         [return: MarshalAs(UnmanagedType.Interface)]
         stdole.StdPicture GetFrame2Picture([In, MarshalAs(UnmanagedType.BStr)] string strInputFile, double iSecond);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x79)]
@@ -76,7 +76,7 @@ namespace VIDEOEDITLib
         bool Save2MP3([In, MarshalAs(UnmanagedType.BStr)] string strOutputFile, int iMP3SampleRate, short iMP3BitRate);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x81)]
         bool AddVideoWithTran([In, MarshalAs(UnmanagedType.BStr)] string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iInsertTranID, double iTranDuration);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(130)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x82)]
         bool AddAudioWithTran([In, MarshalAs(UnmanagedType.BStr)] string strFile, double iAudioStart, double iAudioStop, double iTranDuration);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x83)]
         void OverlaySetState(short iType);
@@ -96,7 +96,7 @@ namespace VIDEOEDITLib
         void OverlayDelAll();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x8b)]
         void OverlaySetTextScrollDir(short iType);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(140)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x8c)]
         void OverlaySetTextBgColor(short iRed, short iGreen, short iBlue, short iAlpha);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x8d)]
         bool RMLoadProfiles([In, MarshalAs(UnmanagedType.BStr)] string strPathofRMdll);
@@ -117,7 +117,7 @@ namespace VIDEOEDITLib
         bool IsFileExisting([In, MarshalAs(UnmanagedType.BStr)] string strFile);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x95)]
         void NoUIPreviewWhenConvert(bool bShowVideoWnd);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(150)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x96)]
         void InitSingleServerLicense([In, MarshalAs(UnmanagedType.BStr)] string strSerialNo);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x97)]
         void SubTitleSetFont([In, MarshalAs(UnmanagedType.BStr)] string strFontName, short iFontSize, MYFONTWEIGHT iFontWeight, bool bItalic, bool bUnderline, int iCharSet);
@@ -137,7 +137,7 @@ namespace VIDEOEDITLib
         void SRTMakerAddSubTitle(double iStartTime, double iStopTime, [In, MarshalAs(UnmanagedType.BStr)] string strText);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x9f)]
         void SRTMakerSave([In, MarshalAs(UnmanagedType.BStr)] string strSRTFile);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(160)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xa0)]
         void SRTMakerClear();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xa1)]
         void AudioPitchChangeKey(short iKey);
@@ -157,7 +157,7 @@ namespace VIDEOEDITLib
         bool AddVideoMixingEffect(short iVideoTrack, double iStartTime, double iStopTime);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xa9)]
         bool MultiTrackAddFirstAudio(short iAudioTrack, [In, MarshalAs(UnmanagedType.BStr)] string strFile, double iAudioStart, double iAudioStop);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(170)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xaa)]
         bool MultiTrackAddNextAudio(short iAudioTrack, [In, MarshalAs(UnmanagedType.BStr)] string strFile, double iAudioStart, double iAudioStop);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xab)]
         bool AddEffect(short iVideoTrack, int iEffectID, double iStart, double iStop, [In, MarshalAs(UnmanagedType.BStr)] string strParam1, [In, MarshalAs(UnmanagedType.BStr)] string strParam2, [In, MarshalAs(UnmanagedType.BStr)] string strParam3, [In, MarshalAs(UnmanagedType.BStr)] string strParam4);
@@ -178,7 +178,7 @@ namespace VIDEOEDITLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xb3)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetThirdPartyDecoderName(short iIndex);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(180)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xb4)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetCurGraphFilterName(short iIndex);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xb5)]
