@@ -23,7 +23,7 @@ namespace VideoEditStub
 
         private static int lastBitmapHandle;
 
-        private State s = new State();
+        private State state = new State();
 
         public void AboutBox()
         {
@@ -32,7 +32,7 @@ namespace VideoEditStub
 
         public void InitControl()
         {
-            s = new State();
+            state = new State();
         }
 
         public void InitSingleServerLicense(string strSerialNo)
@@ -42,8 +42,8 @@ namespace VideoEditStub
 
         public void ResizeControl(short iWidth, short iHeight)
         {
-            s.Width = iWidth;
-            s.Height = iHeight;
+            state.Width = iWidth;
+            state.Height = iHeight;
         }
 
         // Probe a media file
@@ -92,131 +92,131 @@ namespace VideoEditStub
 
         public bool AddVideo(string strFile, double iVideoStart, double iVideoStop, short iStretchMode)
         {
-            return Append(s.Video, 0, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode}"));
+            return Append(state.Video, 0, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode}"));
         }
 
         public bool AddVideoWithTran(string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iInsertTranID, double iTranDuration)
         {
-            return Append(s.Video, 0, strFile, iVideoStart, iVideoStop, iTranDuration, Invariant($"stretch={iStretchMode} transition={iInsertTranID} duration={iTranDuration}"));
+            return Append(state.Video, 0, strFile, iVideoStart, iVideoStop, iTranDuration, Invariant($"stretch={iStretchMode} transition={iInsertTranID} duration={iTranDuration}"));
         }
 
         public bool AddAudio(string strFile, double iAudioStart, double iAudioStop)
         {
-            return Append(s.Audio, 0, strFile, iAudioStart, iAudioStop, 0, "");
+            return Append(state.Audio, 0, strFile, iAudioStart, iAudioStop, 0, "");
         }
 
         public bool AddAudioWithTran(string strFile, double iAudioStart, double iAudioStop, double iTranDuration)
         {
-            return Append(s.Audio, 0, strFile, iAudioStart, iAudioStop, iTranDuration, Invariant($"transition duration={iTranDuration}"));
+            return Append(state.Audio, 0, strFile, iAudioStart, iAudioStop, iTranDuration, Invariant($"transition duration={iTranDuration}"));
         }
 
         public bool AddColorSource(uint clrColor, double iStart, double iStop)
         {
-            return iStop > iStart && Append(s.Video, 0, null, iStart, iStop, 0, Invariant($"color=0x{clrColor:X6}"));
+            return iStop > iStart && Append(state.Video, 0, null, iStart, iStop, 0, Invariant($"color=0x{clrColor:X6}"));
         }
 
         public bool MultiTrackAddFirstVideo(short iTrackIndex, string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iAlphaValue)
         {
-            return StartTrack(s.Video, iTrackIndex, strFile, iVideoStart, iVideoStop) && MultiTrackAddNextVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
+            return StartTrack(state.Video, iTrackIndex, strFile, iVideoStart, iVideoStop) && MultiTrackAddNextVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
         }
 
         public bool MultiTrackAddNextVideo(short iTrackIndex, string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iAlphaValue)
         {
-            return s.Video.ContainsKey(iTrackIndex) && Append(s.Video, iTrackIndex, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode} alpha={iAlphaValue}"));
+            return state.Video.ContainsKey(iTrackIndex) && Append(state.Video, iTrackIndex, strFile, iVideoStart, iVideoStop, 0, Invariant($"stretch={iStretchMode} alpha={iAlphaValue}"));
         }
 
         public bool MultiTrackAddFirstAudio(short iAudioTrack, string strFile, double iAudioStart, double iAudioStop)
         {
-            return StartTrack(s.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop) && MultiTrackAddNextAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
+            return StartTrack(state.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop) && MultiTrackAddNextAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
         }
 
         public bool MultiTrackAddNextAudio(short iAudioTrack, string strFile, double iAudioStart, double iAudioStop)
         {
-            return s.Audio.ContainsKey(iAudioTrack) && Append(s.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop, 0, "");
+            return state.Audio.ContainsKey(iAudioTrack) && Append(state.Audio, iAudioTrack, strFile, iAudioStart, iAudioStop, 0, "");
         }
 
         public double GetTotalDuration()
         {
-            return s.Tracks.Select(track => track.End).DefaultIfEmpty(0).Max();
+            return state.Tracks.Select(track => track.End).DefaultIfEmpty(0).Max();
         }
 
         // Effects
 
         public bool AddVideoMixingEffect(short iVideoTrack, double iStartTime, double iStopTime)
         {
-            return AddEffect(s.Video, iVideoTrack, Invariant($"mixing start={iStartTime} stop={iStopTime}"));
+            return AddEffect(state.Video, iVideoTrack, Invariant($"mixing start={iStartTime} stop={iStopTime}"));
         }
 
         public bool AddPicInPicEffect(short iVideoTrack, double iStartTime, double iStopTime, int iOffsetX, int iOffsetY, int iWidth, int iHeight)
         {
-            return AddEffect(s.Video, iVideoTrack, Invariant($"picture-in-picture start={iStartTime} stop={iStopTime} x={iOffsetX} y={iOffsetY} width={iWidth} height={iHeight}"));
+            return AddEffect(state.Video, iVideoTrack, Invariant($"picture-in-picture start={iStartTime} stop={iStopTime} x={iOffsetX} y={iOffsetY} width={iWidth} height={iHeight}"));
         }
 
         public bool AddKeyTransparentEffect(short iVideoTrack, double iStartTime, double iStopTime, uint clrTranColor)
         {
-            return AddEffect(s.Video, iVideoTrack, Invariant($"key-transparent start={iStartTime} stop={iStopTime} color=0x{clrTranColor:X6}"));
+            return AddEffect(state.Video, iVideoTrack, Invariant($"key-transparent start={iStartTime} stop={iStopTime} color=0x{clrTranColor:X6}"));
         }
 
         public bool AddEffect(short iVideoTrack, int iEffectID, double iStart, double iStop, string strParam1, string strParam2, string strParam3, string strParam4)
         {
-            return AddEffect(s.Video, iVideoTrack, Invariant($"effect={iEffectID} start={iStart} stop={iStop} params=\"{strParam1}\",\"{strParam2}\",\"{strParam3}\",\"{strParam4}\""));
+            return AddEffect(state.Video, iVideoTrack, Invariant($"effect={iEffectID} start={iStart} stop={iStop} params=\"{strParam1}\",\"{strParam2}\",\"{strParam3}\",\"{strParam4}\""));
         }
 
         public bool AddPanZoomEffect(short iVideoTrack, string strImageFile, double iStart, double iStop, double iSrcX1, double iSrcX2, double iSrcY1, double iSrcY2, double iDstX1, double iDstX2, double iDstY1, double iDstY2, bool bPortraitAspectRatio)
         {
-            return File.Exists(strImageFile) && AddEffect(s.Video, iVideoTrack, Invariant($"pan-zoom image={strImageFile} start={iStart} stop={iStop} source={iSrcX1},{iSrcX2},{iSrcY1},{iSrcY2} destination={iDstX1},{iDstX2},{iDstY1},{iDstY2} portrait={bPortraitAspectRatio}"));
+            return File.Exists(strImageFile) && AddEffect(state.Video, iVideoTrack, Invariant($"pan-zoom image={strImageFile} start={iStart} stop={iStop} source={iSrcX1},{iSrcX2},{iSrcY1},{iSrcY2} destination={iDstX1},{iDstX2},{iDstY1},{iDstY2} portrait={bPortraitAspectRatio}"));
         }
 
         public bool AdjustAudioVolume(short iAudioTrack, double iStartTime, double iStopTime, double iVolumeStart, double iVolumeStop)
         {
-            return AddEffect(s.Audio, iAudioTrack, Invariant($"volume start={iStartTime} stop={iStopTime} from={iVolumeStart} to={iVolumeStop}"));
+            return AddEffect(state.Audio, iAudioTrack, Invariant($"volume start={iStartTime} stop={iStopTime} from={iVolumeStart} to={iVolumeStop}"));
         }
 
         public void AudioPitchChangeKey(short iKey)
         {
-            s.PitchKey = iKey;
+            state.PitchKey = iKey;
         }
 
         // Overlay text and images
 
         public void OverlaySetState(short iType)
         {
-            s.OverlayState = iType;
+            state.OverlayState = iType;
         }
 
         public void OverlaySetFont(string strFontName, short iFontSize, short iStyle)
         {
-            s.OverlayFont = Invariant($"{strFontName},{iFontSize},{iStyle}");
+            state.OverlayFont = Invariant($"{strFontName},{iFontSize},{iStyle}");
         }
 
         public void OverlaySetTextColor(short iRed, short iGreen, short iBlue, short iAlpha)
         {
-            s.OverlayColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+            state.OverlayColor = Rgba(iRed, iGreen, iBlue, iAlpha);
         }
 
         public void OverlaySetTextShadow(bool bValue)
         {
-            s.OverlayShadow = bValue;
+            state.OverlayShadow = bValue;
         }
 
         public void OverlaySetSpeed(short iPixelPerFrame)
         {
-            s.OverlaySpeed = iPixelPerFrame;
+            state.OverlaySpeed = iPixelPerFrame;
         }
 
         public void OverlaySetTextScrollDir(short iType)
         {
-            s.OverlayScroll = iType;
+            state.OverlayScroll = iType;
         }
 
         public void OverlaySetTextBgColor(short iRed, short iGreen, short iBlue, short iAlpha)
         {
-            s.OverlayBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+            state.OverlayBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
         }
 
         public bool OverlayAddText(string strText, int iXPos, int iYPos, double iStartTime, double iEndTime, bool bFade)
         {
-            s.Overlays.Add(Invariant($"overlay text=\"{strText}\" x={iXPos} y={iYPos} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
+            state.Overlays.Add(Invariant($"overlay text=\"{strText}\" x={iXPos} y={iYPos} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
             return true;
         }
 
@@ -224,50 +224,50 @@ namespace VideoEditStub
         {
             if (!File.Exists(strImage))
                 return false;
-            s.Overlays.Add(Invariant($"overlay image={strImage} x={iXPos} y={iYPos} transparent={iTranR},{iTranG},{iTranB} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
+            state.Overlays.Add(Invariant($"overlay image={strImage} x={iXPos} y={iYPos} transparent={iTranR},{iTranG},{iTranB} start={iStartTime} end={iEndTime} fade={bFade} {OverlayStyle()}"));
             return true;
         }
 
         public void OverlayDelAll()
         {
-            s.Overlays.Clear();
+            state.Overlays.Clear();
         }
 
         // Subtitles
 
         public void SubTitleSetFont(string strFontName, short iFontSize, MYFONTWEIGHT iFontWeight, bool bItalic, bool bUnderline, int iCharSet)
         {
-            s.SubTitleFont = Invariant($"{strFontName},{iFontSize},{iFontWeight} italic={bItalic} underline={bUnderline} charset={iCharSet}");
+            state.SubTitleFont = Invariant($"{strFontName},{iFontSize},{iFontWeight} italic={bItalic} underline={bUnderline} charset={iCharSet}");
         }
 
         public void SubTitleSetTextColor(short iRed, short iGreen, short iBlue, short iAlpha)
         {
-            s.SubTitleColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+            state.SubTitleColor = Rgba(iRed, iGreen, iBlue, iAlpha);
         }
 
         public void SubTitleSetTopPos(short iTopPos)
         {
-            s.SubTitleTop = iTopPos;
+            state.SubTitleTop = iTopPos;
         }
 
         public void SubTitleSetBgColor(short iRed, short iGreen, short iBlue, short iAlpha)
         {
-            s.SubTitleBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+            state.SubTitleBgColor = Rgba(iRed, iGreen, iBlue, iAlpha);
         }
 
         public void SubTitleSetBg(bool bEnable)
         {
-            s.SubTitleBg = bEnable;
+            state.SubTitleBg = bEnable;
         }
 
         public void SubTitleSetShadow(bool bEnable)
         {
-            s.SubTitleShadow = bEnable;
+            state.SubTitleShadow = bEnable;
         }
 
         public void SubTitleSetShadowColor(short iRed, short iGreen, short iBlue, short iAlpha)
         {
-            s.SubTitleShadowColor = Rgba(iRed, iGreen, iBlue, iAlpha);
+            state.SubTitleShadowColor = Rgba(iRed, iGreen, iBlue, iAlpha);
         }
 
         public bool SubTitleLoadFile(string strSubTitleFile)
@@ -275,7 +275,7 @@ namespace VideoEditStub
             List<SubTitle> entries = SubTitle.Load(strSubTitleFile);
             if (entries == null || entries.Count == 0)
                 return false;
-            s.SubTitles = entries;
+            state.SubTitles = entries;
             return true;
         }
 
@@ -283,14 +283,14 @@ namespace VideoEditStub
 
         public void SRTMakerAddSubTitle(double iStartTime, double iStopTime, string strText)
         {
-            s.SrtMaker.Add(new SubTitle { Start = iStartTime, Stop = iStopTime, Text = strText });
+            state.SrtMaker.Add(new SubTitle { Start = iStartTime, Stop = iStopTime, Text = strText });
         }
 
         public void SRTMakerSave(string strSRTFile)
         {
             try
             {
-                File.WriteAllText(strSRTFile, SubTitle.Format(s.SrtMaker));
+                File.WriteAllText(strSRTFile, SubTitle.Format(state.SrtMaker));
             }
             catch (Exception)
             {
@@ -299,35 +299,35 @@ namespace VideoEditStub
 
         public void SRTMakerClear()
         {
-            s.SrtMaker.Clear();
+            state.SrtMaker.Clear();
         }
 
         // Preview and play
 
         public bool NoUIVideoWndCaption(string strCaption)
         {
-            s.Caption = strCaption;
+            state.Caption = strCaption;
             return true;
         }
 
         public bool NoUISetVideoWndPos(int iLeft, int iTop, int iWidth, int iHeight)
         {
-            s.Left = iLeft;
-            s.Top = iTop;
-            s.Width = iWidth;
-            s.Height = iHeight;
+            state.Left = iLeft;
+            state.Top = iTop;
+            state.Width = iWidth;
+            state.Height = iHeight;
             return true;
         }
 
         public bool NoUISetVideoWndStyle(short iStyle)
         {
-            s.Style = iStyle;
+            state.Style = iStyle;
             return true;
         }
 
         public void NoUIPreviewWhenConvert(bool bShowVideoWnd)
         {
-            s.PreviewWhenConvert = bShowVideoWnd;
+            state.PreviewWhenConvert = bShowVideoWnd;
         }
 
         public bool Preview()
@@ -341,31 +341,31 @@ namespace VideoEditStub
 
         public void Play()
         {
-            s.Clock.Start();
+            state.Clock.Start();
         }
 
         public void Pause()
         {
-            s.Position = GetPos();
-            s.Clock.Reset();
+            state.Position = GetPos();
+            state.Clock.Reset();
         }
 
         public void Stop()
         {
-            s.Position = 0;
-            s.Clock.Reset();
+            state.Position = 0;
+            state.Clock.Reset();
         }
 
         public void SetPos(double fPos)
         {
-            s.Position = Math.Max(0, Math.Min(fPos, GetTotalDuration()));
-            if (s.Clock.IsRunning)
-                s.Clock.Restart();
+            state.Position = Math.Max(0, Math.Min(fPos, GetTotalDuration()));
+            if (state.Clock.IsRunning)
+                state.Clock.Restart();
         }
 
         public double GetPos()
         {
-            return Math.Min(s.Position + s.Clock.Elapsed.TotalSeconds, GetTotalDuration());
+            return Math.Min(state.Position + state.Clock.Elapsed.TotalSeconds, GetTotalDuration());
         }
 
         // Export
@@ -447,45 +447,45 @@ namespace VideoEditStub
         {
             try
             {
-                s.RMProfiles = Directory.GetFiles(strPathofRMdll, "*.rpr").Select(Path.GetFileNameWithoutExtension).OrderBy(name => name, StringComparer.Ordinal).ToList();
+                state.RMProfiles = Directory.GetFiles(strPathofRMdll, "*.rpr").Select(Path.GetFileNameWithoutExtension).OrderBy(name => name, StringComparer.Ordinal).ToList();
             }
             catch (Exception)
             {
-                s.RMProfiles = new List<string>();
+                state.RMProfiles = new List<string>();
             }
-            return s.RMProfiles.Count > 0;
+            return state.RMProfiles.Count > 0;
         }
 
         public short RMProfilesCount()
         {
-            return (short) s.RMProfiles.Count;
+            return (short) state.RMProfiles.Count;
         }
 
         public string RMProfileName(short iProfileIndex)
         {
-            return Item(s.RMProfiles, iProfileIndex);
+            return Item(state.RMProfiles, iProfileIndex);
         }
 
         // Decoders and the graph
 
         public void DecoderAdd2BlackList(string strDecoderName)
         {
-            s.BlackList.Add(strDecoderName);
+            state.BlackList.Add(strDecoderName);
         }
 
         public void DecoderAdd2WhiteList(string strDecoderName)
         {
-            s.WhiteList.Add(strDecoderName);
+            state.WhiteList.Add(strDecoderName);
         }
 
         public void DecoderClearBlackList()
         {
-            s.BlackList.Clear();
+            state.BlackList.Clear();
         }
 
         public void DecoderClearWhiteList()
         {
-            s.WhiteList.Clear();
+            state.WhiteList.Clear();
         }
 
         public short GetThirdPartyDecoderCount()
@@ -500,12 +500,12 @@ namespace VideoEditStub
 
         public short GetCurGraphFiltersCount()
         {
-            return (short) s.Graph.Count;
+            return (short) state.Graph.Count;
         }
 
         public string GetCurGraphFilterName(short iIndex)
         {
-            return Item(s.Graph, iIndex);
+            return Item(state.Graph, iIndex);
         }
 
         // Helpers
@@ -560,27 +560,27 @@ namespace VideoEditStub
 
         private string OverlayStyle()
         {
-            return Invariant($"state={s.OverlayState} font={s.OverlayFont} color={s.OverlayColor} shadow={s.OverlayShadow} speed={s.OverlaySpeed} scroll={s.OverlayScroll} background={s.OverlayBgColor}");
+            return Invariant($"state={state.OverlayState} font={state.OverlayFont} color={state.OverlayColor} shadow={state.OverlayShadow} speed={state.OverlaySpeed} scroll={state.OverlayScroll} background={state.OverlayBgColor}");
         }
 
         private List<string> ThirdPartyDecoders()
         {
-            return s.WhiteList.Where(name => !s.BlackList.Contains(name)).Distinct().ToList();
+            return state.WhiteList.Where(name => !state.BlackList.Contains(name)).Distinct().ToList();
         }
 
         private bool IsEmpty()
         {
-            return s.Tracks.All(track => track.Clips.Count == 0);
+            return state.Tracks.All(track => track.Clips.Count == 0);
         }
 
         private void BuildGraph()
         {
-            s.Graph = s.Tracks.SelectMany(track => track.Clips).Where(clip => clip.File != null).Select(clip => clip.File).Distinct().ToList();
+            state.Graph = state.Tracks.SelectMany(track => track.Clips).Where(clip => clip.File != null).Select(clip => clip.File).Distinct().ToList();
         }
 
         private string PreviewLine()
         {
-            return Invariant($"preview caption=\"{s.Caption}\" left={s.Left} top={s.Top} width={s.Width} height={s.Height} style={s.Style} duration={GetTotalDuration()}");
+            return Invariant($"preview caption=\"{state.Caption}\" left={state.Left} top={state.Top} width={state.Width} height={state.Height} style={state.Style} duration={GetTotalDuration()}");
         }
 
         private bool Export(string file, string format)
@@ -590,18 +590,18 @@ namespace VideoEditStub
                 if (IsEmpty() || !Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))))
                     return false;
                 BuildGraph();
-                if (s.PreviewWhenConvert)
+                if (state.PreviewWhenConvert)
                     Console.WriteLine(PreviewLine());
 
                 var text = new StringBuilder().AppendLine(format).AppendLine(TrialLine);
-                AppendTracks(text, "video", s.Video);
-                AppendTracks(text, "audio", s.Audio);
-                if (s.PitchKey != 0)
-                    text.AppendLine(Invariant($"audio pitch key={s.PitchKey}"));
-                foreach (string overlay in s.Overlays)
+                AppendTracks(text, "video", state.Video);
+                AppendTracks(text, "audio", state.Audio);
+                if (state.PitchKey != 0)
+                    text.AppendLine(Invariant($"audio pitch key={state.PitchKey}"));
+                foreach (string overlay in state.Overlays)
                     text.AppendLine(overlay);
-                foreach (SubTitle entry in s.SubTitles)
-                    text.AppendLine(Invariant($"subtitle {SubTitle.Time(entry.Start)} --> {SubTitle.Time(entry.Stop)} text=\"{entry.Text.Replace("\n", "\\n")}\" font={s.SubTitleFont} color={s.SubTitleColor} top={s.SubTitleTop} background={s.SubTitleBg} backgroundcolor={s.SubTitleBgColor} shadow={s.SubTitleShadow} shadowcolor={s.SubTitleShadowColor}"));
+                foreach (SubTitle entry in state.SubTitles)
+                    text.AppendLine(Invariant($"subtitle {SubTitle.Time(entry.Start)} --> {SubTitle.Time(entry.Stop)} text=\"{entry.Text.Replace("\n", "\\n")}\" font={state.SubTitleFont} color={state.SubTitleColor} top={state.SubTitleTop} background={state.SubTitleBg} backgroundcolor={state.SubTitleBgColor} shadow={state.SubTitleShadow} shadowcolor={state.SubTitleShadowColor}"));
                 File.WriteAllText(file, text.ToString());
                 return true;
             }
