@@ -60,32 +60,27 @@ namespace VideoEditStub
 
         public double GetFileDuration(string strFileName)
         {
-            MediaInfo info = MediaInfo.Read(strFileName);
-            return info == null ? 0 : info.Duration;
+            return Probe(strFileName).Duration;
         }
 
         public short GetFileWidth(string strFileName)
         {
-            MediaInfo info = MediaInfo.Read(strFileName);
-            return (short) (info == null ? 0 : info.Width);
+            return (short) Probe(strFileName).Width;
         }
 
         public short GetFileHeight(string strFileName)
         {
-            MediaInfo info = MediaInfo.Read(strFileName);
-            return (short) (info == null ? 0 : info.Height);
+            return (short) Probe(strFileName).Height;
         }
 
         public double GetFileFrameRate(string strFileName)
         {
-            MediaInfo info = MediaInfo.Read(strFileName);
-            return info == null ? 0 : info.FrameRate;
+            return Probe(strFileName).FrameRate;
         }
 
         public bool GetAudioStream(string strFileName)
         {
-            MediaInfo info = MediaInfo.Read(strFileName);
-            return info != null && info.HasAudio;
+            return Probe(strFileName).HasAudio;
         }
 
         // Build a timeline, and compose tracks; the main tracks are track 0
@@ -509,6 +504,12 @@ namespace VideoEditStub
         }
 
         // Helpers
+
+        /// <summary>The file's headers, all zero when the stand-in cannot read it.</summary>
+        private static MediaInfo Probe(string file)
+        {
+            return MediaInfo.Read(file) ?? new MediaInfo();
+        }
 
         private static bool Usable(string file, double start, double stop)
         {
